@@ -1,0 +1,17 @@
+namespace FullTestMVU
+{
+    public class App : Avalonia.Application
+    {
+        public override void OnFrameworkInitializationCompleted()
+        {
+            switch (ApplicationLifetime)
+            {
+                // Only the classic desktop lifetime gets a main window; other lifetimes fall
+                // through with none assigned.
+                case Avalonia.Controls.ApplicationLifetimes.IClassicDesktopStyleApplicationLifetime x:
+                    x.MainWindow = new Shell.MainWindow();
+                    break;
+            }
+        }
+    }
+}
