@@ -2,6 +2,12 @@ namespace FullTestMVU
 {
     public class App : Avalonia.Application
     {
+        public override void Initialize()
+        {
+            Styles.Add(new Avalonia.Themes.Fluent.FluentTheme());
+            Styles.Add((Avalonia.Styling.IStyle)CompiledAvaloniaXaml.StylesUriLoader.TryLoad("avares://FullTestMVU/Styles.xaml"));
+        }
+
         public override void OnFrameworkInitializationCompleted()
         {
             switch (ApplicationLifetime)
