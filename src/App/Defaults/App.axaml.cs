@@ -9,8 +9,7 @@ namespace App.Defaults {
         
         static StockDefaults() {
             // Runs once, before first use.
-            var __v = new global::FullTestMVU.Stocker.State(0.0d, "GOOGL", false, Microsoft.FSharp.Collections.FSharpList<string>.Empty);
-            DefaultStock = __v;
+            DefaultStock = new global::FullTestMVU.Stocker.State(0.0d, "GOOGL", false, Microsoft.FSharp.Collections.FSharpList<string>.Empty);
         }
     }
 }
