@@ -14,8 +14,8 @@ namespace FullTestMVU
             {
                 // Only the classic desktop lifetime gets a main window; other lifetimes fall
                 // through with none assigned.
-                case Avalonia.Controls.ApplicationLifetimes.IClassicDesktopStyleApplicationLifetime x:
-                    x.MainWindow = new Shell.MainWindow();
+                case Avalonia.Controls.ApplicationLifetimes.IClassicDesktopStyleApplicationLifetime desktop:
+                    desktop.MainWindow = new Shell.MainWindow();
                     break;
             }
         }
