@@ -1,6 +1,3 @@
-#pragma warning disable 1591, CS0105, CS0436, 618
-using global::System;
-using global::System.ComponentModel;
 using global::System.Diagnostics;
 namespace App.Defaults {
     static class StockDefaults {
